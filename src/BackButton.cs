@@ -1,0 +1,27 @@
+using UnityEngine;
+
+[System.Serializable]
+public class BackButton : MonoBehaviour
+{
+    public BackButton()
+    {
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+        if (Input.GetKey(KeyCode.Escape))
+            BackButtonPressed();
+    }
+
+    public virtual void BackButtonPressed()
+    {
+    }
+
+    public virtual void Main()
+    {
+    }
+}

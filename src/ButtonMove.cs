@@ -1,0 +1,47 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+[System.Serializable]
+public partial class ButtonMove : MonoBehaviour
+{
+    public ButtonMove()
+    {
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void CubeForeground()
+    {
+        float x = transform.position.x;
+        float y = transform.position.y + focusmove;
+        Vector3 newPosition;
+        Vector3 position = transform.position;
+        newPosition = new Vector3(x, y, position.z);
+        transform.position = newPosition;
+    }
+
+    public virtual void CubeForegroundExit()
+    {
+        float x = transform.position.x;
+        float y = transform.position.y - focusmove;
+        Vector3 newPosition;
+        Vector3 position = transform.position;
+        newPosition = new Vector3(x, y, position.z);
+        transform.position = newPosition;
+    }
+
+    public virtual void LoadLevel1()
+    {
+        SceneManager.LoadScene("Level1");
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class teleport_cam : MonoBehaviour
+{
+    public teleport_cam()
+    {
+    }
+
+    public virtual void Start()
+    {
+        cb = GameObject.Find("Cardboard");
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void CamMove()
+    {
+        Vector3 target = gotoposition;
+        cb.transform.position = target;
+    }
+
+    public virtual void Main()
+    {
+    }
+}
