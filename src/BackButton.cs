@@ -19,6 +19,7 @@ public class BackButton : MonoBehaviour
 
     public virtual void BackButtonPressed()
     {
+        Application.Quit();
     }
 
     public virtual void Main()

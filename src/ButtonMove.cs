@@ -4,6 +4,8 @@ using UnityEngine.SceneManagement;
 [System.Serializable]
 public partial class ButtonMove : MonoBehaviour
 {
+    public float focusmove;
+
     public ButtonMove()
     {
     }

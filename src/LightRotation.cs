@@ -3,6 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class LightRotation : MonoBehaviour
 {
+    public GameObject go1;
+    public Vector3 rotationupd;
+
     public LightRotation()
     {
     }

@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public class MediaKeyActions : MonoBehaviour
 {
+    public AudioClip[] tracks;
+
     public MediaKeyActions()
     {
     }
@@ -17,6 +19,9 @@ public class MediaKeyActions : MonoBehaviour
 
     public virtual void NextTrack()
     {
+        AudioSource source = GetComponent<AudioSource>();
+        source.clip = tracks[(System.Array.IndexOf(tracks, source.clip) + 1) % tracks.Length];
+        source.Play();
     }
 
     public virtual void Main()

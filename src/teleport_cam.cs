@@ -3,6 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class teleport_cam : MonoBehaviour
 {
+    public GameObject cb;
+    public Vector3 gotoposition;
+
     public teleport_cam()
     {
     }

@@ -3,6 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class teleport_goto : MonoBehaviour
 {
+    public GameObject go1;
+    public teleport_cam go2;
+    public Vector3 coordinates;
+
     public teleport_goto()
     {
     }

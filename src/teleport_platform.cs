@@ -3,6 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class teleport_platform : MonoBehaviour
 {
+    public GameObject go1;
+    public teleport_cam go2;
+
     public teleport_platform()
     {
     }
