@@ -8,10 +8,10 @@ public class Level1
     public teleport_goto point = Add<teleport_goto>("Point");
     public teleport_platform platform = Add<teleport_platform>("Platform");
     public Renderer water = Add<Renderer>("Water");
-    public AudioSource music = Add<AudioSource>("Music");
-    public BackButton back = Add<BackButton>("Back key");
+    public AudioSource music = Add<AudioSource>("Controls");
     public WaveScroll waves;
     public MediaKeyActions media;
+    public BackButton back;
 
     static T Add<T>(string name) where T : Component, new() => new GameObject(name).AddComponent<T>();
 
@@ -19,6 +19,7 @@ public class Level1
     {
         waves = water.gameObject.AddComponent<WaveScroll>();
         media = music.gameObject.AddComponent<MediaKeyActions>();
+        back = music.gameObject.AddComponent<BackButton>();
         turn.rotationupd = new Vector3(50, 120, 0);
         point.coordinates = new Vector3(10, 3, 5);
         platform.transform.position = new Vector3(-4, 1, 8);
