@@ -16,7 +16,7 @@ public class IntroScript : MonoBehaviour
 
     public virtual IEnumerator LoadScene()
     {
-        yield return new WaitForSeconds((float)2);
+        yield return new WaitForSeconds(2);
         SceneManager.LoadScene("Menu");
     }
 
