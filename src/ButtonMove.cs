@@ -22,20 +22,14 @@ public partial class ButtonMove : MonoBehaviour
     {
         float x = transform.position.x;
         float y = transform.position.y + focusmove;
-        Vector3 newPosition;
-        Vector3 position = transform.position;
-        newPosition = new Vector3(x, y, position.z);
-        transform.position = newPosition;
+        transform.position = new Vector3(x, y, transform.position.z);
     }
 
     public virtual void CubeForegroundExit()
     {
         float x = transform.position.x;
         float y = transform.position.y - focusmove;
-        Vector3 newPosition;
-        Vector3 position = transform.position;
-        newPosition = new Vector3(x, y, position.z);
-        transform.position = newPosition;
+        transform.position = new Vector3(x, y, transform.position.z);
     }
 
     public virtual void LoadLevel1()

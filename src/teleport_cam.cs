@@ -21,8 +21,7 @@ public partial class teleport_cam : MonoBehaviour
 
     public virtual void CamMove()
     {
-        Vector3 target = gotoposition;
-        cb.transform.position = target;
+        cb.transform.position = gotoposition;
     }
 
     public virtual void Main()
