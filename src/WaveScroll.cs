@@ -17,7 +17,7 @@ public class WaveScroll : MonoBehaviour
         float speed = wave.w;
         wave.x = wave.x + Time.deltaTime * 0.1f * speed * Random.value;
         wave.y = wave.y - Time.deltaTime * 0.1f * speed * Random.value;
-        GetComponent<Renderer>().material.SetVector("_WaveAndDistance", new Vector4(wave.x, wave.y, wave.z, wave.w));
+        GetComponent<Renderer>().material.SetVector("_WaveAndDistance", wave);
     }
 
     public virtual void Main()
